@@ -15,7 +15,9 @@ namespace eFÜ_Modern
             // Both calls must run before the first window is created. After that, this one throws
             // and SetHighDpiMode returns false.
             Application.SetCompatibleTextRenderingDefault(false);
+#if NETCOREAPP
             Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
         }
     }
 }

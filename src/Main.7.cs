@@ -1,4 +1,3 @@
-using FontAwesome.Sharp;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,4 +1,3 @@
-using eFÜ_Modern.Uc_Controls;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
@@ -46,7 +45,7 @@ namespace eFÜ_Modern.Klassen
         {
             try
             {
-                System.IO.File.WriteAllText(Pfad, eFÜ_Modern.XMLHandler.Serialize<List<Bett>>(Betten));
+                System.IO.File.WriteAllText(Pfad, XMLHandler.Serialize<List<Bett>>(Betten));
             }
             catch
             {
@@ -66,7 +65,7 @@ namespace eFÜ_Modern.Klassen
                 reader.Close();
                 if (!string.IsNullOrWhiteSpace(xml))
                 {
-                    Betten = eFÜ_Modern.XMLHandler.Deserialize<List<Bett>>(xml);
+                    Betten = XMLHandler.Deserialize<List<Bett>>(xml);
                 }
             }
             catch

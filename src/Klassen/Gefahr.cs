@@ -1,4 +1,3 @@
-using eFÜ_Modern.Uc_Controls;
 using System.Windows.Forms;
 
 namespace eFÜ_Modern.Klassen

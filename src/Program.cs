@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace eFÜ_Modern
+{
+    internal static class Program
+    {
+        /// <summary>
+        ///  The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            ApplicationConfiguration.Initialize();
+            Application.Run(new Main());
+        }
+    }
+}
