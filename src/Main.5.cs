@@ -65,7 +65,7 @@ namespace eFÜ_Modern
 
                 // The access key travels as a query parameter. TLS 1.2 is forced just before the
                 // request is created so that this request uses it.
-                var Link = "https://www.divera247.com/api/v2/pull/vehicle-status?accesskey=" + API_Key;
+                var Link = System.Configuration.ConfigurationManager.AppSettings["DiveraRestUrl"] + "v2/pull/vehicle-status?accesskey=" + API_Key;
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 WebRequest request = WebRequest.Create(Link);
 
