@@ -1,4 +1,3 @@
-using System.Collections.Specialized;
 using System.Configuration;
 using System.Reflection;
 
@@ -86,8 +85,9 @@ static class Hilfen
     /// <summary>Sets one of the program's appSettings for this test run.</summary>
     public static void Einstellung(string schlüssel, string wert)
     {
-        NameValueCollection einstellungen = ConfigurationManager.AppSettings;
-        typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", Alle).SetValue(einstellungen, false);
-        einstellungen[schlüssel] = wert;
+        // Mono builds a new AppSettings collection from the loaded configuration on every access,
+        // so the value is set in that configuration.
+        object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        ((Configuration)system.GetType().GetProperty("Configuration", Alle).GetValue(system)).AppSettings.Settings[schlüssel].Value = wert;
     }
 }
