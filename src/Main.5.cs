@@ -167,9 +167,11 @@ namespace eFÜ_Modern
                                     }
                                 }));
                             }
-                            // Runs only when the fetch and parse succeed. If they throw, the empty
-                            // catch below skips it, and the duplicate removal after the try still
-                            // runs.
+                            // Runs only when the fetch and parse succeed. The pulled statuses are
+                            // saved first, as the push handler does, because the reload reads the
+                            // units from Einheiten.xml. If the fetch throws, the empty catch below
+                            // skips both, and the duplicate removal after the try still runs.
+                            SaveEinheiten();
                             LoadStatusOhneDivera();
                         }
                     }
