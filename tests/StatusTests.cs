@@ -43,7 +43,7 @@ public class StatusTests
         try
         {
             Assert.Contains("listening", divera.StandardOutput.ReadLine());
-            Einstellung("API_Key", schlüssel);
+            Hilfen.Einstellung("API_Key", schlüssel);
             using (Main main = StarteStatus())
                 aktion(main);
         }
@@ -51,21 +51,8 @@ public class StatusTests
         {
             if (!divera.HasExited)
                 divera.Kill();
-            Einstellung("API_Key", "");
+            Hilfen.Einstellung("API_Key", "");
         }
-    }
-
-    /// <summary>
-    /// Sets an appSettings value for the run. Under Mono AppSettings hands out a new copy on every
-    /// read (so Hilfen.Einstellung does not reach the program); the value is set in the section
-    /// that the copies are made from.
-    /// </summary>
-    static void Einstellung(string schlüssel, string wert)
-    {
-        const System.Reflection.BindingFlags privat = System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-        object system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", privat).GetValue(null);
-        var konfiguration = (System.Configuration.Configuration)system.GetType().GetProperty("Configuration", privat).GetValue(system);
-        konfiguration.AppSettings.Settings[schlüssel].Value = wert;
     }
 
     static void SetzeBeiDivera(string id, string status) => new WebClient().DownloadString($"http://127.0.0.1:8080/stub/status?id={id}&status={status}");
