@@ -20,6 +20,9 @@ namespace eFÜ_Modern
             // Sub-sections are attached only to top-level nodes collected earlier in this loop. A
             // child is shown only if its parent has no Parent of its own and comes before it in
             // the file. Otherwise the child is left out without notice.
+            // Mono selects the next node when the selected one is cleared; that would switch the
+            // shown section.
+            tv_eas.SelectedNode = null;
             tv_eas.Nodes.Clear();
             try
             {

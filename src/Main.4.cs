@@ -587,13 +587,15 @@ namespace eFÜ_Modern
                         tbl_maßnahmen.Rows.Add(Image.FromFile(elem.PfadIcon), elem.Name, elem.Bemerkung);
                     }
                     // Units are added in list order, filtered by section. The delete handler
-                    // relies on this same order to map a row back to its unit.
+                    // relies on this same order to map a row back to its unit. A unit from the
+                    // master list, dragged onto the section, has no icon file and gets the unit
+                    // picture.
                     foreach (Einheit eh in Einheiten)
                     {
                         if (eh.Einsatzabschnitt == selEA.Name)
                         {
 
-                            tbl_einheiten.Rows.Add(Image.FromFile(eh.PfadIcon), eh.Name, eh.Bemerkung);
+                            tbl_einheiten.Rows.Add(File.Exists(eh.PfadIcon) ? Image.FromFile(eh.PfadIcon) : Properties.Resources.einheit, eh.Name, eh.Bemerkung);
 
                         }
                     }
@@ -697,6 +699,7 @@ namespace eFÜ_Modern
                         Einheiten.Remove(einheit);
                     }
                 }
+                SaveEinheiten();
                 SaveEAs();
                 OpenEAs();
             }
