@@ -138,7 +138,7 @@ namespace eFÜ_Modern
                     Einträge = XMLHandler.Deserialize<List<EintragETB>>(decrypt);
                     foreach (var et in Einträge)
                     {
-                        tbl_etb.Rows.Add(et.LfdNummer, et.ZeitEintrag, et.Melder, et.Empfänger, et.Art, et.Vorrangstufe, et.Meldung, et.Maßnahme, et.Benutzer);
+                        tbl_etb.Rows.Add(et.LfdNummer, et.ZeitEintrag, et.Melder, et.Empfänger, et.Art, et.Vorrangstufe, et.Meldung, et.Maßnahme);
                         if (et.Geändert == true)
                         {
                             // Rows are addressed by LfdNummer, not by a running index. Styling

@@ -634,8 +634,10 @@ namespace eFÜ_Modern
                         // This reduces to GridCol.Width * MarginBounds.Width / Breite + 5.
                         CWidth = (int)(Math.Floor(GridCol.Width / (double)Breite * Breite * (e.MarginBounds.Width / (double)Breite)) + 5);// Spaltenbreite berechnen in Relation zur gesamt Breite des DGV - umrechnung Verhältnis mit Seitengröße
 
+                        // Under Mono a column's InheritedStyle has no font (it does not take the
+                        // grid's), so the grid's default font stands in for it here and below.
                         //Höhe damit man testen kann wie groß
-                        Header_Höhe = (int)e.Graphics.MeasureString(GridCol.HeaderText, GridCol.InheritedStyle.Font, CWidth).Height - 2;
+                        Header_Höhe = (int)e.Graphics.MeasureString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? tbl_etb.DefaultCellStyle.Font, CWidth).Height - 2;
 
                         Spalten_verbleibend.Add(X);
                         Spalten_breite.Add(CWidth);
@@ -666,9 +668,10 @@ namespace eFÜ_Modern
 
                     if (neue_seite)
                     {
-                        // Reads column 4 of the first row. This code runs only inside the row
-                        // loop, so at least one row exists when it does.
-                        var Einsatznummer = tbl_etb.Rows[0].Cells[4].Value.ToString();
+                        // Reads column 4 (Art) of the first row, which is empty when the entry
+                        // has no Art. This code runs only inside the row loop, so at least one
+                        // row exists when it does.
+                        var Einsatznummer = tbl_etb.Rows[0].Cells[4].Value?.ToString();
                         string druckText =  "Einsatztagebuch " + "Seite: " + seite.ToString() + "\t " ;
                         e.Graphics.DrawString(druckText, new Font(tbl_etb.Font, FontStyle.Bold), Brushes.Black, e.MarginBounds.Left - 60, e.MarginBounds.Top - 60 - e.Graphics.MeasureString("Test1", new Font(tbl_etb.Font, FontStyle.Bold), e.MarginBounds.Width).Height - 18);
                         // The print date uses the current culture's full date and time format.
@@ -681,7 +684,7 @@ namespace eFÜ_Modern
                         {
                             e.Graphics.FillRectangle(new SolidBrush(Color.White), new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
                             e.Graphics.DrawRectangle(Pens.Black, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
-                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font, new SolidBrush(Color.Black), new RectangleF((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe), string_format);
+                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? tbl_etb.DefaultCellStyle.Font, new SolidBrush(Color.Black), new RectangleF((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe), string_format);
                             i++;
                         }
 

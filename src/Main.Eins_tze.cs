@@ -42,10 +42,11 @@ public partial class Main : Form
     private void RemoveEinträge()
     {
         // Each call flips the show/hide state before the log is reloaded. Rows in struck-out font
-        // are then taken out of the grid.
+        // are then taken out of the grid; the loop runs over a copy of the rows, since removing
+        // from the collection being enumerated throws.
         EinträgeAnzeigen = !EinträgeAnzeigen;
         OpenETB();
-        foreach (DataGridViewRow item in tbl_etb.Rows)
+        foreach (DataGridViewRow item in tbl_etb.Rows.Cast<DataGridViewRow>().ToList())
             {
                 try
                 {
