@@ -109,7 +109,7 @@ namespace eFÜ_Modern
             lb_h.ForeColor = Color.LightGray;
             lb_h.Location = new Point(12, 22);
             lb_h.Name = "lb_h";
-            lb_h.Text = "Spalten des Einsatztagebuchs";
+            lb_h.Text = "Spalten anzeigen";
             // 
             // cb_empfänger
             // 
