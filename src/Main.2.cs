@@ -258,7 +258,7 @@ namespace eFÜ_Modern
                                 }
                         }
 
-                        this.Invoke(new Action(() => tbl_patienten.Rows.Add(pat.PatNr, pat.Triage, pat.Name + " " + pat.Vorname, geschlecht, pat.GetAlter(pat.Geburstag), pat.Einsatzabschnitt, pat.Eingang, pat.Meldebild)));
+                        this.Invoke(new Action(() => tbl_patienten.Rows.Add(pat.PatNr, pat.Triage, pat.Name + " " + pat.Vorname, geschlecht, pat.GetAlter(pat.Geburstag), pat.Einsatzabschnitt, pat.Eingang)));
                         try
                         {
                             // With no section selected, SelectedNode is null and the inner catch
@@ -417,6 +417,14 @@ namespace eFÜ_Modern
             // after a failed load, over whatever rows were added.
             this.Invoke(new Action(() =>
             {
+                // The count labels are written on every load, so a category that has no patient
+                // left shows 0. Total count against the on-site count: for example, 12 patients
+                // with 9 still on site shows "12 (Vor Ort 9)".
+                lb_t1.Text = T1.ToString();
+                lb_t2.Text = T2.ToString();
+                lb_t3.Text = T3.ToString();
+                lb_t0.Text = T0.ToString();
+                lb_pat.Text = Patienten.Count.ToString() + " (Vor Ort " + tbl_patienten.Rows.Count.ToString() + ")";
                 foreach (DataGridViewRow row in tbl_patienten.Rows)
                 {
                     // Odd-indexed rows get a dark background for striping. Triage and age colours
@@ -435,24 +443,18 @@ namespace eFÜ_Modern
                             {
                                 row.Cells[1].Style.BackColor = Color.Red;
                                 row.Cells[1].Style.ForeColor = Color.Red;
-                                // Each count label is written only when a row of that triage is
-                                // visited. If no patient has that triage, the label keeps its
-                                // earlier text.
-                                lb_t1.Text = T1.ToString();
                                 break;
                             }
                         case "T2 (gelb)":
                             {
                                 row.Cells[1].Style.BackColor = Color.Yellow;
                                 row.Cells[1].Style.ForeColor = Color.Yellow;
-                                lb_t2.Text = T2.ToString();
                                 break;
                             }
                         case "T3 (grün)":
                             {
                                 row.Cells[1].Style.BackColor = Color.Green;
                                 row.Cells[1].Style.ForeColor = Color.Green;
-                                lb_t3.Text = T3.ToString();
                                 break;
                             }
                         case "T4 (blau)":
@@ -470,13 +472,9 @@ namespace eFÜ_Modern
 
                         default:
                             {
-                                lb_t0.Text = T0.ToString();
                                 break;
                             }
                     }
-                    // Total count against the on-site count. For example, 12 patients with 9 still
-                    // on site shows "12 (Vor Ort 9)".
-                    lb_pat.Text = Patienten.Count.ToString() + " (Vor Ort " + tbl_patienten.Rows.Count.ToString() + ")";
                     // The age cell must hold a boxed int for this cast. Bands: 0–1 dark red, 2–3
                     // red, 4–14 orange-red, 15–17 orange. Anything else, adults and negative
                     // values alike, is white.

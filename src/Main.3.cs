@@ -599,13 +599,14 @@ public partial class Main : Form
 				else
 				{
 					// The deletion flag is set before the send, so the receiving side gets this
-					// patient marked as deleted. The patient is taken out of the local list only
-					// afterwards. Swapping these steps would send a list without the patient and
-					// without the flag.
+					// patient marked as deleted. The flagged list is sent on this thread, before
+					// the patient is taken out of the local list: a send thread could serialize the
+					// list after the removal, without the patient and without the flag.
 					p.Löschen = true;
-					SendPat();
+					SendPatThread();
 					// List.Remove compares by reference here, so it removes exactly the object
-					// found above. When p is null, Remove does nothing.
+					// found above. When p is null, or the sync server's answer has already
+					// reloaded the list without the patient, Remove does nothing.
 					Patienten.Remove(p);
 				}
 				// The order is fixed: first persist the list, then reload the patient and bed
