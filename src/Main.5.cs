@@ -459,6 +459,9 @@ namespace eFÜ_Modern
                 string_format.Alignment = StringAlignment.Near;
                 string_format.LineAlignment = StringAlignment.Center;
                 string_format.Trimming = StringTrimming.EllipsisCharacter;
+                // Under Mono the printer's text lands off the rectangle it is clipped to, and would
+                // be cut away.
+                string_format.FormatFlags = StringFormatFlags.NoClip;
 
 
 
@@ -520,8 +523,10 @@ namespace eFÜ_Modern
                         // Breite 226 and a margin width of 1000 gives floor(442.47) + 20 = 462.
                         CWidth = (int)Math.Floor(GridCol.Width / (double)Breite * Breite * (e.MarginBounds.Width / (double)Breite)) + 20;// Spaltenbreite berechnen in Relation zur gesamt Breite des DGV - umrechnung Verhältnis mit Seitengröße
 
+                        // Under Mono a column's InheritedStyle has no font (it does not take the
+                        // grid's), so the grid's font stands in for it here and below.
                         //Höhe damit man testen kann wie groß
-                        Header_Höhe = (int)e.Graphics.MeasureString(GridCol.HeaderText, GridCol.InheritedStyle.Font, CWidth).Height + 1;
+                        Header_Höhe = (int)e.Graphics.MeasureString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? DGVToPrint.Font, CWidth).Height + 1;
 
                         Spalten_verbleibend.Add(X);
                         Spalten_breite.Add(CWidth);
@@ -571,7 +576,7 @@ namespace eFÜ_Modern
                         {
                             e.Graphics.FillRectangle(new SolidBrush(Color.White), new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
                             e.Graphics.DrawRectangle(Pens.Black, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
-                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font, new SolidBrush(Color.Black), new RectangleF((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe), string_format);
+                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? DGVToPrint.Font, new SolidBrush(Color.Black), new RectangleF((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe), string_format);
                             i++;
                         }
 

@@ -422,7 +422,6 @@ namespace eFÜ_Modern
             button22.TabIndex = 30;
             button22.TextImageRelation = TextImageRelation.TextBeforeImage;
             button22.UseVisualStyleBackColor = true;
-            button22.Visible = false;
             button22.Click += button22_Click;
             // 
             // tbl_transport
