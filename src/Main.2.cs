@@ -114,6 +114,8 @@ namespace eFÜ_Modern
                 {
                     tbl_einsätze.Rows.Add(t.Einsatznummer, t.Ort, t.Eingangszeit, t.Einsatzabschnitt, t.Melder, t.Status, t.GetEinsatzmittel(), t.Einsatzstichwort, t.Einsatzmeldung);
                 }
+                // The units stand one per line, so the rows grow to show them all.
+                tbl_einsätze.AutoResizeRows();
             }
             catch { }
         }

@@ -774,6 +774,7 @@ namespace eFÜ_Modern
             {
                 einsatzDetails.EAs.Add(ea.Name);
             }
+            einsatzDetails.Einheiten.AddRange(Einheiten);
             einsatzDetails.ShowDialog();
             if (einsatzDetails.set == true)
             {
