@@ -24,7 +24,7 @@ namespace eFÜ_Modern
         private Label label9;
         private Label label10;
         private Label label11;
-        private Label lb_nummer;
+        private TextBox txt_nummer;
         private TextBox txt_eingangszeit;
         private TextBox txt_melder;
         private TextBox txt_ort;
@@ -79,7 +79,7 @@ namespace eFÜ_Modern
             cb_pat.Visible = !edit;
             txt_meldebild.Visible = !edit;
 
-            lb_nummer.Text = Einsatz.Einsatznummer;
+            txt_nummer.Text = Einsatz.Einsatznummer;
             txt_eingangszeit.Text = Einsatz.Eingangszeit;
             txt_melder.Text = Einsatz.Melder;
             txt_ort.Text = Einsatz.Ort;
@@ -110,6 +110,7 @@ namespace eFÜ_Modern
 
         private void btn_ok_Click(object sender, EventArgs e)
         {
+            Einsatz.Einsatznummer = txt_nummer.Text;
             Einsatz.Eingangszeit = txt_eingangszeit.Text;
             Einsatz.Melder = txt_melder.Text;
             Einsatz.Ort = txt_ort.Text;
@@ -159,7 +160,7 @@ namespace eFÜ_Modern
             label9 = new Label();
             label10 = new Label();
             label11 = new Label();
-            lb_nummer = new Label();
+            txt_nummer = new TextBox();
             txt_eingangszeit = new TextBox();
             txt_melder = new TextBox();
             txt_ort = new TextBox();
@@ -223,12 +224,15 @@ namespace eFÜ_Modern
             label1.Name = "label1";
             label1.Text = "Nummer";
             // 
-            // lb_nummer
+            // txt_nummer
             // 
-            lb_nummer.AutoSize = true;
-            lb_nummer.Location = new Point(170, 85);
-            lb_nummer.Name = "lb_nummer";
-            lb_nummer.Text = "0";
+            txt_nummer.BackColor = Color.FromArgb(40, 40, 40);
+            txt_nummer.BorderStyle = BorderStyle.None;
+            txt_nummer.ForeColor = Color.LightGray;
+            txt_nummer.Location = new Point(170, 85);
+            txt_nummer.Name = "txt_nummer";
+            txt_nummer.Size = new Size(360, 22);
+            txt_nummer.TabIndex = 0;
             // 
             // label2
             // 
@@ -443,7 +447,7 @@ namespace eFÜ_Modern
             BackColor = Color.FromArgb(60, 60, 60);
             ClientSize = new Size(550, 710);
             Controls.Add(label1);
-            Controls.Add(lb_nummer);
+            Controls.Add(txt_nummer);
             Controls.Add(label2);
             Controls.Add(txt_eingangszeit);
             Controls.Add(label3);

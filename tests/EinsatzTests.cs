@@ -68,7 +68,7 @@ public class EinsatzTests
             string nummer = null;
             Anlegen(main, d =>
             {
-                nummer = Hilfen.Feld<Label>(d, "lb_nummer").Text;
+                nummer = Hilfen.Feld<TextBox>(d, "txt_nummer").Text;
                 Ausfüllen(d, "Bahnhof", 1);
                 Hilfen.Feld<CheckBox>(d, "cb_pat").Checked = true;
                 Hilfen.Feld<TextBox>(d, "txt_meldebild").Text = "Sturz";
@@ -92,7 +92,7 @@ public class EinsatzTests
             string gezeigt = null;
             Hilfen.BeiDialog<EinsatzDetails>(d =>
             {
-                gezeigt = string.Join("|", Hilfen.Feld<Label>(d, "lb_nummer").Text, Hilfen.Feld<TextBox>(d, "txt_ort").Text,
+                gezeigt = string.Join("|", Hilfen.Feld<TextBox>(d, "txt_nummer").Text, Hilfen.Feld<TextBox>(d, "txt_ort").Text,
                     string.Join(",", Hilfen.Feld<CheckedListBox>(d, "clb_einsatzmittel").CheckedItems.Cast<string>()), Hilfen.Feld<CheckBox>(d, "cb_pat").Visible);
                 Hilfen.Feld<ComboBox>(d, "cb_status").Text = "abgeschlossen";
                 Hilfen.Klicke(d, "btn_ok");
