@@ -588,12 +588,11 @@ public partial class Main : Form
 						p.ZeitVerlauf.Add(DateTime.Now.ToString() + "// Erkrankung  alt: " + p.Erkrankung + " neu: " + pD.patient.Erkrankung);
 					}
 
-					// Only when the dialog sets set is the local p pointed at the dialog's
-					// patient. Assigning a local variable does not replace the entry stored in
-					// Patienten. What is saved below is whatever object the list already holds.
+					// Only when the dialog sets set does its patient, an edited copy sharing
+					// p's ZeitVerlauf, take p's place in Patienten, so it is saved and sent below.
 					if(pD.set)
 {
-						p=pD.patient;
+						Patienten[Patienten.IndexOf(p)] = pD.patient;
 }
 				}
 				else

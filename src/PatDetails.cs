@@ -9,9 +9,9 @@ using eFÜ_Modern.Klassen;
 namespace eFÜ_Modern
 {
     /// <summary>
-    /// Shows and edits the given Patient in place: personal data, triage, sector, place,
-    /// vitals, injuries, measures, illness groups and transport, with the history read-only. The
-    /// patient is changed only by the confirm button; the delete button only sets Löschen.
+    /// Shows and edits the given Patient: personal data, triage, sector, place, vitals,
+    /// injuries, measures, illness groups and transport, with the history read-only. Only the
+    /// confirm button hands back an edited copy in patient; the delete button only sets Löschen.
     /// </summary>
     public class PatDetails : Form
     {
@@ -315,8 +315,10 @@ namespace eFÜ_Modern
 
         /// <summary>
         /// Refuses a number another patient has and a time that cannot be read. Otherwise writes
-        /// the changed inputs into patient. A new place is marked occupied, the old one freed, and
-        /// the beds saved, since the caller reloads them from Betten.xml.
+        /// the changed inputs into a copy of patient that keeps the same ZeitVerlauf list, and
+        /// hands that copy back in patient, so the caller can compare it with the original. A new
+        /// place is marked occupied, the old one freed, and the beds saved, since the caller
+        /// reloads them from Betten.xml.
         /// </summary>
         private void btn_ok_Click(object sender, EventArgs e)
         {
@@ -333,6 +335,9 @@ namespace eFÜ_Modern
                     return;
                 }
             }
+            List<string> verlauf = patient.ZeitVerlauf;
+            patient = XMLHandler.Deserialize<Patient>(XMLHandler.Serialize(patient));
+            patient.ZeitVerlauf = verlauf;
             string platzAlt = patient.Platz;
             foreach (var (c, m) in Eingaben(this))
             {

@@ -86,6 +86,7 @@ public class PatientenTests
         {
             Patient p = Hilfen.Feld<List<Patient>>(main, "Patienten").Single(x => x.PatNr == "PAT 1");
             Assert.Equal(("96", "T2 (gelb)", true, 2), (p.Puls, p.Triage, p.offen_1, p.Zugang_Anzahl));
+            Assert.Contains(p.ZeitVerlauf, z => z.EndsWith("// Triage alt: T1 (rot) neu: T2 (gelb)"));
             Assert.Equal("T2 (gelb)", Spalte(main, "tbl_patienten", 1)[0]);
         }
     }
