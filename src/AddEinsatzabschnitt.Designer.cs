@@ -469,7 +469,7 @@ namespace eFÜ_Modern
             tableLayoutPanel4.Controls.Add(btn_fw, 1, 0);
             tableLayoutPanel4.Controls.Add(btn_behörde, 0, 1);
             tableLayoutPanel4.Controls.Add(btn_thw, 0, 2);
-            tableLayoutPanel4.Controls.Add(btn_pol, 0, 2);
+            tableLayoutPanel4.Controls.Add(btn_pol, 1, 2);
             tableLayoutPanel4.Controls.Add(btn_führung, 0, 0);
             tableLayoutPanel4.Location = new System.Drawing.Point(3, 170);
             tableLayoutPanel4.Name = "tableLayoutPanel4";

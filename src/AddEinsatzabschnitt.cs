@@ -25,6 +25,8 @@ namespace eFÜ_Modern
              int nWidthEllipse, // Weite Ellipse
              int nHeigthEllipse // Höhe Ellipse
          );
+        [DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteObject(IntPtr hObject);
         [System.Runtime.InteropServices.DllImport("user32.dll")]
         public static extern int SendMessage
                         (
@@ -52,7 +54,10 @@ namespace eFÜ_Modern
         {
             InitializeComponent();
             // The region uses the size at construction and does not follow later resizing.
-            this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 15, 15));
+            // FromHrgn copies the native region, which is then deleted.
+            IntPtr region = CreateRoundRectRgn(0, 0, Width, Height, 15, 15);
+            this.Region = Region.FromHrgn(region);
+            DeleteObject(region);
         }
 
         private void btn_exit_Click(object sender, EventArgs e)
@@ -115,6 +120,11 @@ namespace eFÜ_Modern
             ea.Ort = txt_ea_ort.Text;
             ea.FunkArbeit = txt_arbeitsgruppe.Text;
             ea.FunkFührung = txt_führungsgruppe.Text;
+            // Without the sub-section option the section has no parent.
+            if (!cb_uea.Checked)
+            {
+                ea.Parent = null;
+            }
             // The fields are copied into ea even when the name is a duplicate. Only set and
             // closing depend on eindeutig.
             if(eindeutig == true)
@@ -129,9 +139,11 @@ namespace eFÜ_Modern
 
         private void txt_ea_name_Enter(object sender, EventArgs e)
         {
-            // Every time the field gets focus, its whole text is replaced with the prefix. This
-            // removes the placeholder and any earlier entry.
-            txt_ea_name.Text = "EA ";
+            // On focus the placeholder is replaced with the prefix; an entered name stays.
+            if (txt_ea_name.Text == "Name Einsatzabschnitt*")
+            {
+                txt_ea_name.Text = "EA ";
+            }
         }
 
         private void txt_ea_name_TextChanged(object sender, EventArgs e)
@@ -183,8 +195,8 @@ namespace eFÜ_Modern
                 {
                     cb.BackColor = Color.Green;
                     Match = true;
-                    // ea.Parent is set only on a match and is never cleared here. It keeps the
-                    // last matched name even if the text changes or the box is unchecked.
+                    // ea.Parent holds the matched name while the text matches; btn_ok clears it
+                    // when the box is unchecked.
                     ea.Parent = txt_parent_uea.Text;
                 }
 
@@ -194,13 +206,17 @@ namespace eFÜ_Modern
                 TextBox cb = (TextBox)sender;
                 cb.BackColor = Color.FromArgb(40, 40, 40);
                 Match = false;
+                ea.Parent = null;
             }
         }
 
         private void txt_parent_uea_Enter(object sender, EventArgs e)
         {
-            // Same as the name field: focus resets the text to the prefix.
-            txt_parent_uea.Text = "EA ";
+            // Same as the name field: focus replaces the placeholder with the prefix.
+            if (txt_parent_uea.Text == "Übergeordneter Einsatzabschnitt")
+            {
+                txt_parent_uea.Text = "EA ";
+            }
         }
 
         private void cb_uea_CheckedChanged_1(object sender, EventArgs e)

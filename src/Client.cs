@@ -58,16 +58,17 @@ namespace eFÜ_Modern
 
                 data = new byte[1024];
                 StringBuilder response = new StringBuilder();
-                // Reads until no bytes are buffered; a reply that arrives in several TCP segments
-                // with a pause between them can be cut short here.
+                // Reads until the reply's closing newline, or until the server closes the
+                // connection, however many segments the reply arrives in.
+                int bytes;
                 do
                 {
-                    int bytes = stream.Read(data, 0, data.Length);
+                    bytes = stream.Read(data, 0, data.Length);
                     // ASCII decoding per chunk: any byte above 127 becomes '?', so the reply must
                     // be plain ASCII, as the encrypted text is expected to be.
                     response.Append(Encoding.ASCII.GetString(data, 0, bytes));
                 }
-                while (stream.DataAvailable);
+                while (bytes > 0 && data[bytes - 1] != '\n');
 
 
                 ServerRespone = response.ToString();

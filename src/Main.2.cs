@@ -440,9 +440,8 @@ namespace eFÜ_Modern
                     {
                         row.DefaultCellStyle.BackColor = Color.FromArgb(20, 20, 20);
                     }
-                    // A null triage cell would throw here. The loop is not guarded by the try
-                    // above.
-                    switch (row.Cells[1].Value.ToString())
+                    // A null triage cell takes the default branch.
+                    switch (row.Cells[1].Value?.ToString())
                     {
                         case "T1 (rot)":
                             {

@@ -79,7 +79,8 @@ public partial class Main : Form
 
 				// Löschen comes from the dialog. When it is false, the field-by-field history is
 				// written. When it is true, the patient is deleted instead.
-				if (!pD.Löschen)
+				// A number no longer in the list has no patient p: nothing is edited or deleted.
+				if (p != null && !pD.Löschen)
 				{
 					if (pD.patient.PatNr != p.PatNr)
 					{
@@ -595,7 +596,7 @@ public partial class Main : Form
 						Patienten[Patienten.IndexOf(p)] = pD.patient;
 }
 				}
-				else
+				else if (p != null)
 				{
 					// The deletion flag is set before the send, so the receiving side gets this
 					// patient marked as deleted. The flagged list is sent on this thread, before
@@ -603,9 +604,9 @@ public partial class Main : Form
 					// list after the removal, without the patient and without the flag.
 					p.Löschen = true;
 					SendPatThread();
-					// List.Remove compares by reference here, so it removes exactly the object
-					// found above. When p is null, or the sync server's answer has already
-					// reloaded the list without the patient, Remove does nothing.
+					// List.Remove compares with Patient.Equals, so it removes the patient found
+					// above. When the sync server's answer has already reloaded the list without
+					// the patient, Remove does nothing.
 					Patienten.Remove(p);
 				}
 				// The order is fixed: first persist the list, then reload the patient and bed
@@ -617,6 +618,7 @@ public partial class Main : Form
 				OpenBetten();
 				SendPat();
 			}
+			pD.Dispose();
 		}
 		catch (Exception ex)
 		{

@@ -576,15 +576,15 @@ namespace eFÜ_Modern
                         pb_maßnahme.Visible = true;
                     }
 
-                    // If an icon file cannot be loaded, the catch below stops the rebuild, and the
-                    // remaining rows stay missing.
+                    // A missing icon file is shown with the hazard or measure picture, so the rest
+                    // of the rebuild still runs.
                     foreach (Gefahr elem in selEA.Gefahren)
                     {
-                        tbl_gefahren.Rows.Add(Image.FromFile(elem.PfadIcon), elem.Name, elem.Bemerkung);
+                        tbl_gefahren.Rows.Add(File.Exists(elem.PfadIcon) ? Image.FromFile(elem.PfadIcon) : Properties.Resources.gefahr, elem.Name, elem.Bemerkung);
                     }
                     foreach (Maßnahme elem in selEA.Maßnahmen)
                     {
-                        tbl_maßnahmen.Rows.Add(Image.FromFile(elem.PfadIcon), elem.Name, elem.Bemerkung);
+                        tbl_maßnahmen.Rows.Add(File.Exists(elem.PfadIcon) ? Image.FromFile(elem.PfadIcon) : Properties.Resources.maßnahme_klein, elem.Name, elem.Bemerkung);
                     }
                     // Units are added in list order, filtered by section. The delete handler
                     // relies on this same order to map a row back to its unit. A unit from the

@@ -181,14 +181,14 @@ namespace eFÜ_Modern
             {
 
             }
-            // Each list is rebuilt from its own items in their first-seen order. Contains compares
-            // the items themselves.
+            // Each list is rebuilt from its own items in their first-seen order; an item whose
+            // Name (the unit name) is already taken counts as a repeat.
             List<ListViewItem> uniqueItems = new List<ListViewItem>();
             Invoke(new MethodInvoker(delegate
             {
                 foreach (ListViewItem i in lv_statusübersicht_rtw.Items)
                 {
-                    if (!uniqueItems.Contains(i))
+                    if (!uniqueItems.Exists(x => x.Name == i.Name))
                     {
                         uniqueItems.Add(i);
                     }
@@ -199,7 +199,7 @@ namespace eFÜ_Modern
                 uniqueItems = new List<ListViewItem>();
                 foreach (ListViewItem i in lv_statusübersicht_ktw.Items)
                 {
-                    if (!uniqueItems.Contains(i))
+                    if (!uniqueItems.Exists(x => x.Name == i.Name))
                     {
                         uniqueItems.Add(i);
                     }
@@ -210,7 +210,7 @@ namespace eFÜ_Modern
                 uniqueItems = new List<ListViewItem>();
                 foreach (ListViewItem i in lv_statusübersicht_nef.Items)
                 {
-                    if (!uniqueItems.Contains(i))
+                    if (!uniqueItems.Exists(x => x.Name == i.Name))
                     {
                         uniqueItems.Add(i);
                     }
@@ -221,7 +221,7 @@ namespace eFÜ_Modern
                 uniqueItems = new List<ListViewItem>();
                 foreach (ListViewItem i in lv_statusübersicht_sonstiges.Items)
                 {
-                    if (!uniqueItems.Contains(i))
+                    if (!uniqueItems.Exists(x => x.Name == i.Name))
                     {
                         uniqueItems.Add(i);
                     }
@@ -404,7 +404,7 @@ namespace eFÜ_Modern
             lv_stammdaten.Items.Clear();
             foreach (var ein in Einheiten)
             {
-                if (ein.Name.Contains(txt_suche_einsatzmittel.Text))
+                if (ein.Name.Contains(txt_suche_einsatzmittel.Text) || txt_suche_einsatzmittel.Text == "Einsatzmittel suchen")
                 {
                     lv_stammdaten.Items.Add(ein.Name);
                 }
@@ -412,7 +412,8 @@ namespace eFÜ_Modern
         }
 
         /// <summary>
-        /// Leaving the search box shows all units again and restores the placeholder text.
+        /// Leaving the search box shows all units again and restores the placeholder text, which
+        /// the filter takes as no search.
         /// </summary>
         private void txt_suche_einsatzmittel_Leave(object sender, EventArgs e)
         {
@@ -560,23 +561,23 @@ namespace eFÜ_Modern
                         break;  //schmeißt einen aus der for raus
                     }
 
-                    // The page number, a time text and the column headers are drawn once at the
-                    // top of each page, before the first row of that page.
+                    // The page number, the tactical time and the column headers are drawn once at
+                    // the top of each page, before the first row of that page.
                     if (neue_seite)
                     {
 
                         e.Graphics.DrawString("Seite: " + seite.ToString(), new Font(DGVToPrint.Font, FontStyle.Bold), Brushes.Black, e.MarginBounds.Left - 60, e.MarginBounds.Top - 60 - e.Graphics.MeasureString("Test1", new Font(DGVToPrint.Font, FontStyle.Bold), e.MarginBounds.Width).Height - 13);
 
-                        e.Graphics.DrawString(DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Year.ToString(), new Font(DGVToPrint.Font, FontStyle.Bold), Brushes.Black, e.MarginBounds.Left - 60 + (e.MarginBounds.Width - e.Graphics.MeasureString(DateTime.Now.Day.ToString() + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Year.ToString(), new Font(DGVToPrint.Font, FontStyle.Bold), e.MarginBounds.Width).Width), e.MarginBounds.Top - 60 - e.Graphics.MeasureString("Test2", new Font(new Font(DGVToPrint.Font, FontStyle.Bold), FontStyle.Bold), e.MarginBounds.Width).Height - 13);
+                        e.Graphics.DrawString(TaktischeZeit.GetTaktischeZeit(), new Font(DGVToPrint.Font, FontStyle.Bold), Brushes.Black, e.MarginBounds.Left - 60 + (e.MarginBounds.Width - e.Graphics.MeasureString(TaktischeZeit.GetTaktischeZeit(), new Font(DGVToPrint.Font, FontStyle.Bold), e.MarginBounds.Width).Width), e.MarginBounds.Top - 60 - e.Graphics.MeasureString("Test2", new Font(new Font(DGVToPrint.Font, FontStyle.Bold), FontStyle.Bold), e.MarginBounds.Width).Height - 13);
 
                         // Rows start below the header band, 60 units above the top margin.
                         Y = e.MarginBounds.Top - 60;
 
                         foreach (DataGridViewColumn GridCol in DGVToPrint.Columns)
                         {
-                            e.Graphics.FillRectangle(new SolidBrush(Color.White), new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
+                            e.Graphics.FillRectangle(Brushes.White, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
                             e.Graphics.DrawRectangle(Pens.Black, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
-                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? DGVToPrint.Font, new SolidBrush(Color.Black), new RectangleF((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe), string_format);
+                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? DGVToPrint.Font, Brushes.Black, new RectangleF((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe), string_format);
                             i++;
                         }
 
@@ -589,7 +590,7 @@ namespace eFÜ_Modern
                         // Empty cells get only their border.
                         if (Cel.Value != null)
                         {
-                            e.Graphics.DrawString(Cel.Value.ToString(), Cel.InheritedStyle.Font, new SolidBrush(Color.Black), new RectangleF(3 + (int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Zellen_Höhe), string_format);
+                            e.Graphics.DrawString(Cel.Value.ToString(), Cel.InheritedStyle.Font, Brushes.Black, new RectangleF(3 + (int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Zellen_Höhe), string_format);
                         }
 
                         e.Graphics.DrawRectangle(Pens.Black, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Zellen_Höhe));
@@ -690,9 +691,9 @@ namespace eFÜ_Modern
 
                         foreach (DataGridViewColumn GridCol in tbl_etb.Columns)
                         {
-                            e.Graphics.FillRectangle(new SolidBrush(Color.White), new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
+                            e.Graphics.FillRectangle(Brushes.White, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
                             e.Graphics.DrawRectangle(Pens.Black, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
-                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? tbl_etb.DefaultCellStyle.Font, new SolidBrush(Color.Black), new RectangleF((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe), string_format);
+                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? tbl_etb.DefaultCellStyle.Font, Brushes.Black, new RectangleF((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe), string_format);
                             i++;
                         }
 
@@ -704,7 +705,7 @@ namespace eFÜ_Modern
                     {
                         if (Cel.Value != null)
                         {
-                            e.Graphics.DrawString(Cel.Value.ToString(), Cel.InheritedStyle.Font, new SolidBrush(Color.Black), new RectangleF(3 + (int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Zellen_Höhe), string_format);
+                            e.Graphics.DrawString(Cel.Value.ToString(), Cel.InheritedStyle.Font, Brushes.Black, new RectangleF(3 + (int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Zellen_Höhe), string_format);
                         }
 
                         e.Graphics.DrawRectangle(Pens.Black, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Zellen_Höhe));

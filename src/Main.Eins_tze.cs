@@ -65,8 +65,8 @@ public partial class Main : Form
     private void tbl_etb_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
     {
         // The clicked row is matched to its log entry by comparing the number in the first column
-        // as text.
-        EintragETB tmp = Einträge.Find(x => x.LfdNummer.ToString() == tbl_etb.Rows[e.RowIndex].Cells[0].Value.ToString());
+        // as text. The header row and a row without a number match no entry.
+        EintragETB tmp = e.RowIndex < 0 ? null : Einträge.Find(x => x.LfdNummer.ToString() == tbl_etb.Rows[e.RowIndex].Cells[0].Value?.ToString());
         if (tmp != null)
         {
             // An entry can be amended only once. The original text is never overwritten; it is

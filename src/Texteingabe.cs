@@ -65,12 +65,14 @@ namespace eFÜ_Modern
         }
 
         /// <summary>
-        /// Clears the field every time it gains focus, so the preset Eingabe is discarded as soon
-        /// as the user enters the box.
+        /// Clears the placeholder when the field gains focus; a preset Eingabe or typed text stays.
         /// </summary>
         private void txt_eingabe_Enter(object sender, EventArgs e)
         {
-            txt_eingabe.Text = "";
+            if (txt_eingabe.Text == "Text")
+            {
+                txt_eingabe.Text = "";
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -28,7 +28,7 @@ public class EinsatzabschnittTests
         return main;
     }
 
-    static void NeuerEA(Main main, string name, string parent = null)
+    static void NeuerEA(Main main, string name, string parent = null, Action<AddEinsatzabschnitt> danach = null)
     {
         Hilfen.BeiDialog<AddEinsatzabschnitt>(d =>
         {
@@ -40,6 +40,7 @@ public class EinsatzabschnittTests
                 Hilfen.Feld<CheckBox>(d, "cb_uea").Checked = true;
                 Hilfen.Feld<TextBox>(d, "txt_parent_uea").Text = parent;
             }
+            danach?.Invoke(d);
             Hilfen.Klicke(d, "btn_ok");
         });
         Hilfen.Klicke(main, "btn_add_ea");
@@ -95,6 +96,12 @@ public class EinsatzabschnittTests
             Assert.Equal(Color.Red, Hilfen.Feld<TextBox>(doppelt, "txt_ea_name").BackColor);
             Assert.False(doppelt.set);
             Assert.Equal(2, Hilfen.Feld<List<Einsatzabschnitt>>(main, "EAs").Count);
+            Assert.Equal("EA Nord", string.Format("{0}", Hilfen.Feld<List<Einsatzabschnitt>>(main, "EAs")[0]));
+
+            // A matched parent that is typed over or whose option is cleared is not kept.
+            NeuerEA(main, "EA Süd", "EA Nord", d => Hilfen.Feld<TextBox>(d, "txt_parent_uea").Text = "EA No");
+            NeuerEA(main, "EA West", "EA Nord", d => Hilfen.Feld<CheckBox>(d, "cb_uea").Checked = false);
+            Assert.Equal(new[] { "EA Nord", "EA Süd", "EA West" }, Hilfen.Feld<TreeView>(main, "tv_eas").Nodes.Cast<TreeNode>().Select(x => x.Text));
         }
     }
 
@@ -240,6 +247,12 @@ public class EinsatzabschnittTests
         {
             NeuerEA(main, "EA Nord");
             NeuerEA(main, "EA Süd");
+            Assert.Equal(2, Hilfen.Feld<ListView>(main, "lv_stammdaten").Items.Count);
+            // The search filters the master list; leaving the box shows all units again.
+            TextBox suche = Hilfen.Feld<TextBox>(main, "txt_suche_einsatzmittel");
+            suche.Text = "KTW";
+            Assert.Equal(1, Hilfen.Feld<ListView>(main, "lv_stammdaten").Items.Count);
+            Hilfen.Rufe(main, "txt_suche_einsatzmittel_Leave", suche, EventArgs.Empty);
             Assert.Equal(2, Hilfen.Feld<ListView>(main, "lv_stammdaten").Items.Count);
             TreeView baum = Hilfen.Feld<TreeView>(main, "tv_eas");
             TreeNode süd = baum.Nodes.Find("EA Süd", false)[0];

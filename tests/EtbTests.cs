@@ -65,7 +65,14 @@ public class EtbTests
         Assert.DoesNotContain("Lage ruhig", datei);
         Assert.Contains("Lage ruhig", new Verschlüsslung().DecryptString(datei));
         using (Main main = StarteEtb())
+        {
             Assert.Equal(new[] { "0:Lage ruhig", "1:Zwei Patienten", "2:Abschnitt Nord" }, Zeilen(main));
+            // A log file that cannot be written is reported.
+            Directory.Delete(Path.Combine(ordner, "Einsatz", "ETB"), true);
+            Func<string> meldung = Hilfen.Antworte(DialogResult.OK);
+            Eintragen(main, "Lage ruhig");
+            Assert.Contains("Das Einsatztagebuch konnte nicht gespeichert werden", meldung());
+        }
     }
 
     [Fact]
@@ -81,6 +88,8 @@ public class EtbTests
             Assert.Contains("Änderung speichern?", frage());
             Assert.Equal(new[] { "0:a", "1:b:gestrichen", "2:c", "3:Änderung Eintrag: 1 Neue Meldung: b neu" }, Zeilen(main));
 
+            // A double click on the header opens nothing.
+            Assert.False(ÖffnetDialog<Texteingabe>(() => Hilfen.Rufe(main, "tbl_etb_CellDoubleClick", null, new DataGridViewCellEventArgs(0, -1))));
             // An amended entry opens no second amendment.
             Assert.False(ÖffnetDialog<Texteingabe>(() => Hilfen.Rufe(main, "tbl_etb_CellDoubleClick", null, new DataGridViewCellEventArgs(6, 1))));
 

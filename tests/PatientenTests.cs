@@ -37,7 +37,7 @@ public class PatientenTests
     [Fact]
     public void Anlegen_zeigt_Patienten_in_beiden_Tabellen_mit_Zahlen_und_Transportpflicht()
     {
-        Hilfen.NeueDokumente();
+        string ordner = Hilfen.NeueDokumente();
         using (Main main = Hilfen.Starte())
         {
             Anlegen(main, "btn_pat_add_sds", "T1 (rot)");
@@ -53,6 +53,12 @@ public class PatientenTests
             Assert.Equal(new[] { "ja", "ja", "nein" }, Spalte(main, "tbl_betten", 6));
             Assert.Equal(new Patient().GetAlter("01011990").ToString(), Spalte(main, "tbl_patienten", 4)[0]);
             Assert.Equal(new[] { "1", "1", "1", "3 (Vor Ort 3)" }, new[] { Zahl(main, "lb_t1"), Zahl(main, "lb_t2"), Zahl(main, "lb_t3"), Zahl(main, "lb_pat") });
+
+            // A patient file that cannot be written is reported.
+            Directory.Delete(Path.Combine(ordner, "Einsatz", "Patienten"), true);
+            Func<string> meldung = Hilfen.Antworte(DialogResult.OK);
+            Anlegen(main, "btn_pat_add", "T1 (rot)");
+            Assert.Contains("Die Patienten konnten nicht gespeichert werden", meldung());
         }
     }
 
@@ -158,7 +164,16 @@ public class PatientenTests
             Assert.Empty(Spalte(main, "tbl_patienten", 0));
         }
         using (Main main = Hilfen.Starte())
+        {
             Assert.Equal(new[] { "PAT 1" }, Hilfen.Feld<List<Patient>>(main, "Patienten").Select(p => p.PatNr));
+            // The last patient deleted stays deleted.
+            Bearbeite(main, "tbl_transport", 0, d =>
+            {
+                Hilfen.Antworte(DialogResult.Yes);
+                Hilfen.Klicke(d, "btn_löschen");
+            });
+            Assert.Empty(Hilfen.Feld<List<Patient>>(main, "Patienten"));
+        }
     }
 
     [Fact]
@@ -180,6 +195,15 @@ public class PatientenTests
             .Select(d => Process.Start(new ProcessStartInfo("pdftotext", "\"" + d + "\" -") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd())
             .FirstOrDefault(t => t.Contains("DRUCK 1")) : null;
         Assert.True(Hilfen.Warte(() => text() != null, 30000));
+    }
+
+    [Fact]
+    public void PLZ_Liste_liest_Windows_Zeilenenden()
+    {
+        string ordner = Hilfen.NeueDokumente();
+        Directory.CreateDirectory(Path.Combine(ordner, "Config"));
+        File.WriteAllText(Path.Combine(ordner, "Config", "PLZ.csv"), "Berlin;10115\r\nHamburg;20095\r\n");
+        Assert.Equal(new[] { "10115", "20095" }, new PLZ().GetPLZs().Select(p => p.plz));
     }
 
     [Fact]

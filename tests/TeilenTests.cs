@@ -1,5 +1,6 @@
 using System.Configuration;
 using System.Diagnostics;
+using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 
@@ -68,6 +69,29 @@ public class TeilenTests
         }
     }
 
+    [Fact]
+    public void Antwort_in_zwei_Teilen_mit_Pause_wird_ganz_gelesen()
+    {
+        string a = Einsatzordner(Hilfen.NeueDokumente(), "A");
+        TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+        server.Start();
+        new Thread(() =>
+        {
+            using (TcpClient verbindung = server.AcceptTcpClient())
+            {
+                NetworkStream stream = verbindung.GetStream();
+                new StreamReader(stream).ReadLine();
+                byte[] antwort = System.Text.Encoding.ASCII.GetBytes(new Verschlüsslung().EncryptString(XMLHandler.Serialize(new List<Patient> { new Patient { PatNr = "TEILEN 3" } })) + "\n");
+                stream.Write(antwort, 0, 10);
+                Thread.Sleep(500);
+                stream.Write(antwort, 10, antwort.Length - 10);
+            }
+        }).Start();
+        Assert.True(Sende(a, new Patient { PatNr = "TEILEN 3" }, ((IPEndPoint)server.LocalEndpoint).Port));
+        Assert.Equal(new[] { "TEILEN 3" }, Lokal(a));
+        server.Stop();
+    }
+
     static string Einsatzordner(string ordner, string name)
     {
         string pfad = Path.Combine(ordner, name);
@@ -77,12 +101,12 @@ public class TeilenTests
     }
 
     /// <summary>Sends a patient list from an incident folder as the send threads do; true when the reply was announced.</summary>
-    static bool Sende(string pfadEinsatz, Patient patient)
+    static bool Sende(string pfadEinsatz, Patient patient, int port = 8888)
     {
         Client client = new Client { PfadEinsatz = pfadEinsatz };
         bool gemeldet = false;
         client.OnDataReceived += (s, e) => gemeldet = true;
-        client.Connect(ServerIP, 8888);
+        client.Connect(ServerIP, port);
         client.Send(new Verschlüsslung().EncryptString(XMLHandler.Serialize(new List<Patient> { patient })));
         client.Disconnect();
         return gemeldet;

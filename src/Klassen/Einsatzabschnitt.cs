@@ -33,10 +33,9 @@ namespace eFÜ_Modern.Klassen
         }
 
         /// <summary>
-        /// Declared without override, so it only runs when the static type is Einsatzabschnitt.
-        /// Calls through object still use the default text.
+        /// The section's name, also where it is shown through object, as in a list control.
         /// </summary>
-        public string ToString()
+        public override string ToString()
         {
             String Text = Name;
             return Text;

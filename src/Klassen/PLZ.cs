@@ -41,9 +41,8 @@ namespace eFÜ_Modern.Klassen
                 StreamReader reader = new StreamReader(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\eFÜ-Lageführung\\Config\\PLZ.csv");
                 string ganzerText = reader.ReadToEnd();
                 reader.Close();
-                // Splits only on '\n'. With Windows line endings a trailing '\r' stays on the
-                // postcode value of each line.
-                string[] zeilen = ganzerText.Split('\n');
+                // Splits on '\n'; the '\r' of Windows line endings is dropped first.
+                string[] zeilen = ganzerText.Replace("\r", "").Split('\n');
                 foreach (string zeile in zeilen)
                 {
                     string[] werte = zeile.Split(';');

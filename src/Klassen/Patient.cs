@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace eFÜ_Modern.Klassen
 {
@@ -296,7 +297,7 @@ namespace eFÜ_Modern.Klassen
                 && p.Transportpflichtig == this.Transportpflichtig
                 && p.Triage == this.Triage
                 && p.Vorname == this.Vorname
-                && p.ZeitVerlauf == this.ZeitVerlauf
+                && p.ZeitVerlauf.SequenceEqual(this.ZeitVerlauf)
                 && p.Ziel == this.Ziel
                 && p.Zugang_Anzahl == this.Zugang_Anzahl
                 && p.Zugang_Größe == this.Zugang_Größe

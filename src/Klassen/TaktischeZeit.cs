@@ -7,10 +7,12 @@ namespace eFÜ_Modern.Klassen
         public static string GetTaktischeZeit()
         {
             string TaktischeZeit = "";
-            TaktischeZeit = DateTime.Now.ToShortTimeString();
-            int Day = DateTime.Now.Day;
-            int Hour = DateTime.Now.Hour;
-            int Minute = DateTime.Now.Minute;
+            // All parts are read from one instant.
+            DateTime Jetzt = DateTime.Now;
+            TaktischeZeit = Jetzt.ToShortTimeString();
+            int Day = Jetzt.Day;
+            int Hour = Jetzt.Hour;
+            int Minute = Jetzt.Minute;
 
             if (Day < 10)
             {
@@ -40,9 +42,9 @@ namespace eFÜ_Modern.Klassen
             {
                 TaktischeZeit = TaktischeZeit + Convert.ToString(Minute);
             }
-            string Month = string.Format("{0:MMM}", DateTime.Now).ToString();
+            string Month = string.Format("{0:MMM}", Jetzt).ToString();
             TaktischeZeit = TaktischeZeit + Month;
-            TaktischeZeit = TaktischeZeit+ DateTime.Now.Year.ToString();
+            TaktischeZeit = TaktischeZeit+ Jetzt.Year.ToString();
             return TaktischeZeit;
         }
     }

@@ -1,4 +1,4 @@
-/* Stand-in for the Windows API entry points (Gdi32 CreateRoundRectRgn, user32 SendMessage/ReleaseCapture/ShowScrollBar): a plain native version for running under Mono. */
+/* Stand-in for the Windows API entry points (Gdi32 CreateRoundRectRgn/DeleteObject, user32 SendMessage/ReleaseCapture/ShowScrollBar): a plain native version for running under Mono. */
 
 /* libgdiplus, as Mono's System.Drawing uses it: Region.FromHrgn takes the handle as a GpRegion*. */
 typedef void GpPath;
@@ -10,6 +10,7 @@ int GdipAddPathArc(GpPath *path, float x, float y, float width, float height, fl
 int GdipClosePathFigure(GpPath *path);
 int GdipCreateRegionPath(GpPath *path, GpRegion **region);
 int GdipDeletePath(GpPath *path);
+int GdipDeleteRegion(GpRegion *region);
 
 void *CreateRoundRectRgn(int left, int top, int right, int bottom, int widthEllipse, int heightEllipse)
 {
@@ -30,6 +31,9 @@ void *CreateRoundRectRgn(int left, int top, int right, int bottom, int widthElli
     GdipDeletePath(path);
     return region;
 }
+
+/* The only objects handed here are the regions made above. */
+int DeleteObject(void *object) { return GdipDeleteRegion(object) == 0; }
 
 int SendMessage(void *hWnd, int msg, int wParam, int lParam) { return 0; }
 int ReleaseCapture(void) { return 1; }
