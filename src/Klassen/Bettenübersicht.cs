@@ -98,9 +98,9 @@ namespace eFÜ_Modern.Klassen
 
         public List<Bett> GetFreiBetten()
         {
-            List<Bett> Belegte = new List<Bett>();
+            List<Bett> Freie = new List<Bett>();
 
-            return Belegte;
+            return Freie;
         }
     }
 

@@ -37,8 +37,7 @@ namespace eFÜ_Modern.Klassen
         /// </summary>
         public override string ToString()
         {
-            String Text = Name;
-            return Text;
+            return Name;
         }
     }
 }

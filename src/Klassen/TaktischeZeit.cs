@@ -9,7 +9,6 @@ namespace eFÜ_Modern.Klassen
             string TaktischeZeit = "";
             // All parts are read from one instant.
             DateTime Jetzt = DateTime.Now;
-            TaktischeZeit = Jetzt.ToShortTimeString();
             int Day = Jetzt.Day;
             int Hour = Jetzt.Hour;
             int Minute = Jetzt.Minute;
@@ -42,7 +41,7 @@ namespace eFÜ_Modern.Klassen
             {
                 TaktischeZeit = TaktischeZeit + Convert.ToString(Minute);
             }
-            string Month = string.Format("{0:MMM}", Jetzt).ToString();
+            string Month = string.Format("{0:MMM}", Jetzt);
             TaktischeZeit = TaktischeZeit + Month;
             TaktischeZeit = TaktischeZeit+ Jetzt.Year.ToString();
             return TaktischeZeit;
