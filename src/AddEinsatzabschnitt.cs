@@ -150,18 +150,18 @@ namespace eFÜ_Modern
         {
             // Exact, case-sensitive match. Find returns null when nothing matches, so the else
             // branch handles it.
-            String result2 = EANamen.Find(x => x == txt_ea_name.Text);
-            if (!string.IsNullOrEmpty(result2))
+            String gefunden = EANamen.Find(x => x == txt_ea_name.Text);
+            if (!string.IsNullOrEmpty(gefunden))
             {
                 String[] s = this.Text.Split('|');
-                TextBox cb = (TextBox)sender;
+                TextBox feld = (TextBox)sender;
                 // The title part before the first '|', minus its last character, counts as this
                 // section's own name, so it is not flagged as a duplicate. For example, "EA Nord
                 // |x" gives "EA Nord". When the typed name equals it, eindeutig and the colour
                 // keep their previous state.
                 if (txt_ea_name.Text != s[0].Remove(s[0].Length - 1, 1))
                 {
-                    cb.BackColor = Color.Red;
+                    feld.BackColor = Color.Red;
 
                     eindeutig = false;
                 }
@@ -169,8 +169,8 @@ namespace eFÜ_Modern
             }
             else
             {
-                TextBox cb = (TextBox)sender;
-                cb.BackColor = Color.FromArgb(40, 40, 40);
+                TextBox feld = (TextBox)sender;
+                feld.BackColor = Color.FromArgb(40, 40, 40);
                 eindeutig = true;
             }
         }
@@ -186,14 +186,14 @@ namespace eFÜ_Modern
 
         private void txt_parent_uea_TextChanged(object sender, EventArgs e)
         {
-            String result2 = EANamen.Find(x => x == txt_parent_uea.Text);
-            if (!string.IsNullOrEmpty(result2))
+            String gefunden = EANamen.Find(x => x == txt_parent_uea.Text);
+            if (!string.IsNullOrEmpty(gefunden))
             {
                 String[] s = this.Text.Split('|');
-                TextBox cb = (TextBox)sender;
+                TextBox feld = (TextBox)sender;
                 if (txt_parent_uea.Text != s[0].Remove(s[0].Length - 1, 1))
                 {
-                    cb.BackColor = Color.Green;
+                    feld.BackColor = Color.Green;
                     Match = true;
                     // ea.Parent holds the matched name while the text matches; btn_ok clears it
                     // when the box is unchecked.
@@ -203,8 +203,8 @@ namespace eFÜ_Modern
             }
             else
             {
-                TextBox cb = (TextBox)sender;
-                cb.BackColor = Color.FromArgb(40, 40, 40);
+                TextBox feld = (TextBox)sender;
+                feld.BackColor = Color.FromArgb(40, 40, 40);
                 Match = false;
                 ea.Parent = null;
             }

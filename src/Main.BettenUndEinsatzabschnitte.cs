@@ -144,16 +144,16 @@ namespace eFÜ_Modern
 
             if (selEA != null)
             {
-                AddElementEA AddGefahr = new AddElementEA();
-                AddGefahr.AddEinheiten = false;
-                AddGefahr.ShowDialog();
-                if (AddGefahr.set == true)
+                AddElementEA addMaßnahme = new AddElementEA();
+                addMaßnahme.AddEinheiten = false;
+                addMaßnahme.ShowDialog();
+                if (addMaßnahme.set == true)
                 {
-                    Maßnahme gefahr = new Maßnahme();
-                    gefahr.Name = AddGefahr.Text;
-                    gefahr.Bemerkung = AddGefahr.Bemerkung;
-                    gefahr.PfadIcon = AddGefahr.PfadIcon;
-                    selEA.Maßnahmen.Add(gefahr);
+                    Maßnahme maßnahme = new Maßnahme();
+                    maßnahme.Name = addMaßnahme.Text;
+                    maßnahme.Bemerkung = addMaßnahme.Bemerkung;
+                    maßnahme.PfadIcon = addMaßnahme.PfadIcon;
+                    selEA.Maßnahmen.Add(maßnahme);
 
                     tbl_maßnahmen.Rows.Clear();
 
@@ -174,15 +174,15 @@ namespace eFÜ_Modern
 
             if (selEA != null)
             {
-                AddElementEA AddGefahr = new AddElementEA();
-                AddGefahr.AddEinheiten = false;
-                AddGefahr.ShowDialog();
-                if (AddGefahr.set == true)
+                AddElementEA addGefahr = new AddElementEA();
+                addGefahr.AddEinheiten = false;
+                addGefahr.ShowDialog();
+                if (addGefahr.set == true)
                 {
                     Gefahr gefahr = new Gefahr();
-                    gefahr.Name = AddGefahr.Text;
-                    gefahr.Bemerkung = AddGefahr.Bemerkung;
-                    gefahr.PfadIcon = AddGefahr.PfadIcon;
+                    gefahr.Name = addGefahr.Text;
+                    gefahr.Bemerkung = addGefahr.Bemerkung;
+                    gefahr.PfadIcon = addGefahr.PfadIcon;
                     selEA.Gefahren.Add(gefahr);
 
                     tbl_gefahren.Rows.Clear();
@@ -265,35 +265,35 @@ namespace eFÜ_Modern
             // folders.
             if (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\eFÜ-Lageführung\\Config"))
             {
-                DirectoryInfo Ordner = System.IO.Directory.CreateDirectory(
+                System.IO.Directory.CreateDirectory(
                 Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)
                 + @"\eFÜ-Lageführung\Config");
             }
 
             if (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\eFÜ-Lageführung\\Config\\Objekte"))
             {
-                DirectoryInfo Ordner = System.IO.Directory.CreateDirectory(
+                System.IO.Directory.CreateDirectory(
                 Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)
                 + @"\eFÜ-Lageführung\Config\Objekte");
             }
 
             if (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\eFÜ-Lageführung\\Einheiten"))
             {
-                DirectoryInfo Ordner = System.IO.Directory.CreateDirectory(
+                System.IO.Directory.CreateDirectory(
                 Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)
                 + @"\eFÜ-Lageführung\Einheiten");
             }
 
             if (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\eFÜ-Lageführung\\Vordrucke"))
             {
-                DirectoryInfo Ordner = System.IO.Directory.CreateDirectory(
+                System.IO.Directory.CreateDirectory(
                 Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)
                 + @"\eFÜ-Lageführung\Vordrucke");
             }
 
             if (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\eFÜ-Lageführung\\Stammdaten"))
             {
-                DirectoryInfo Ordner = System.IO.Directory.CreateDirectory(
+                System.IO.Directory.CreateDirectory(
                 Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)
                 + @"\eFÜ-Lageführung\Stammdaten");
             }
@@ -303,15 +303,14 @@ namespace eFÜ_Modern
             if (!File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\eFÜ-Lageführung\\Config\\Benutzerliste.xml"))
             {
                 StreamWriter sw = new StreamWriter(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\eFÜ-Lageführung\\Config\\Benutzerliste.xml", false);
-                FileAttributes attributes = File.GetAttributes(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\eFÜ-Lageführung\\Config\\Benutzerliste.xml");
                 File.SetAttributes(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\eFÜ-Lageführung\\Config\\Benutzerliste.xml", FileAttributes.Hidden);
                 sw.Close();
             }
 
             // The handlers are attached here once; calling Init again would attach them twice and
             // run each print handler twice.
-            printDocETB.PrintPage += new PrintPageEventHandler(printDocument1_PrintPage);
-            printDocETB.BeginPrint += new PrintEventHandler(printDocument1_BeginPrint);
+            printDocETB.PrintPage += new PrintPageEventHandler(printDocETB_PrintPage);
+            printDocETB.BeginPrint += new PrintEventHandler(printDocETB_BeginPrint);
             printDocPatient.BeginPrint += new PrintEventHandler(printDocPatient_BeginPrint);
             printDocPatient.PrintPage += new PrintPageEventHandler(printDocPatient_PrintPage);
         }
@@ -422,11 +421,9 @@ namespace eFÜ_Modern
         {
             if (e.Data.GetDataPresent(DataFormats.StringFormat))
             {
-                string obj = 
-                    (string)e.Data.GetData(DataFormats.StringFormat);
                 // Only the text before the first comma is used as the bed name, so a bed name that
                 // contains a comma would not be found.
-                string[] platz = obj.Split(',');
+                string[] platz = ((string)e.Data.GetData(DataFormats.StringFormat)).Split(',');
                 System.Drawing.Point point = tbl_betten.PointToClient(Cursor.Position);
                 DataGridView.HitTestInfo hitTestInfo;
                 hitTestInfo = tbl_betten.HitTest(point.X, point.Y);
@@ -443,19 +440,18 @@ namespace eFÜ_Modern
                             // wenn Patient schon auf einem platz ist, platz freigeben
                             if (!string.IsNullOrWhiteSpace(pat.Platz))
                             {
-                                Bett betts = Bettenübersicht.Betten.Find(x => x.Name == pat.Platz);
-                                if (betts != null)
+                                Bett altesBett = Bettenübersicht.Betten.Find(x => x.Name == pat.Platz);
+                                if (altesBett != null)
                                 {
-                                    betts.Belegt = false;
+                                    altesBett.Belegt = false;
                                 }
                             }
                             pat.Platz = platz[0];
 
-                            nr = platz[0];
                             // The lookup is by bed name, so bed names must be unique. If no bed
                             // matches, the patient still gets the place text but no bed is marked
                             // as occupied.
-                            Bett bett = Bettenübersicht.Betten.Find(x => x.Name == nr);
+                            Bett bett = Bettenübersicht.Betten.Find(x => x.Name == platz[0]);
                             if (bett != null)
                             {
                                 bett.Belegt = true;
@@ -486,7 +482,7 @@ namespace eFÜ_Modern
                 if (rowIndex >= 0)
                 {
                     string bettnr = tbl_frei.Rows[rowIndex].Cells[1].Value.ToString();
-                    DragDropEffects dde1 = tbl_betten.DoDragDrop(bettnr,
+                    tbl_betten.DoDragDrop(bettnr,
                     DragDropEffects.Move);
                 }
             }
@@ -750,10 +746,9 @@ namespace eFÜ_Modern
 
         private void F_FormClosed(object? sender, FormClosedEventArgs e)
         {
-            var form = (Form)sender;
             // Takes back the tab control that the window held, so the main form keeps using the
             // same instance.
-            tabControl1 = ((NewWindows)form).tc;
+            tabControl1 = ((NewWindows)sender).tc;
             
         }
 

@@ -7,7 +7,7 @@ namespace eFÜ_Modern
         private void InitializeComponentPart5()
         {
 
-            System.ComponentModel.ComponentResourceManager? resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
             button17.UseVisualStyleBackColor = true;
             button18.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             button18.BackgroundImage = (System.Drawing.Image)resources.GetObject("button18.BackgroundImage");

@@ -19,14 +19,14 @@ public partial class Main : Form
     {
         lb_ea_name.Text = tv_eas.SelectedNode.Text;
 
-        Einsatzabschnitt tmp = EAs.Find(X => X.Name == lb_ea_name.Text);
+        Einsatzabschnitt ea = EAs.Find(X => X.Name == lb_ea_name.Text);
 
-        if (tmp != null)
+        if (ea != null)
         {
-            DialogResult result = MessageBox.Show("Achtung, Einsatzabschnitt: " + tmp.Name + " wirklich löschen?", "Sind Sie sicher?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show("Achtung, Einsatzabschnitt: " + ea.Name + " wirklich löschen?", "Sind Sie sicher?", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
-                EAs.Remove(tmp);
+                EAs.Remove(ea);
                 SaveEAs();
                 // The list is reloaded from storage after saving, then the view is redrawn.
                 OpenEAs();
@@ -66,37 +66,37 @@ public partial class Main : Form
     {
         // The clicked row is matched to its log entry by comparing the number in the first column
         // as text. The header row and a row without a number match no entry.
-        EintragETB tmp = e.RowIndex < 0 ? null : Einträge.Find(x => x.LfdNummer.ToString() == tbl_etb.Rows[e.RowIndex].Cells[0].Value?.ToString());
-        if (tmp != null)
+        EintragETB eintrag = e.RowIndex < 0 ? null : Einträge.Find(x => x.LfdNummer.ToString() == tbl_etb.Rows[e.RowIndex].Cells[0].Value?.ToString());
+        if (eintrag != null)
         {
             // An entry can be amended only once. The original text is never overwritten; it is
             // flagged as changed and the new text goes into a new entry.
-            if (!tmp.Geändert)
+            if (!eintrag.Geändert)
             {
                 Texteingabe frm = new Texteingabe();
-                frm.Eingabe = tmp.Meldung;
+                frm.Eingabe = eintrag.Meldung;
                 frm.ShowDialog();
                 if (frm.set)
                 {
                     DialogResult result = MessageBox.Show("Änderung speichern?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                     if (result == DialogResult.Yes)
                     {
-                        tmp.Geändert = true;
-                        EintragETB tmpEtb = new EintragETB();
-                        tmpEtb.Meldung = "Änderung Eintrag: " + tmp.LfdNummer.ToString() + " Neue Meldung: " + frm.Eingabe;
+                        eintrag.Geändert = true;
+                        EintragETB änderung = new EintragETB();
+                        änderung.Meldung = "Änderung Eintrag: " + eintrag.LfdNummer.ToString() + " Neue Meldung: " + frm.Eingabe;
                         // Count is read before Add, so with five entries already in the list the
                         // amendment gets number 5.
-                        tmpEtb.LfdNummer = Einträge.Count;
-                        tmpEtb.ZeitEintrag = TaktischeZeit.GetTaktischeZeit();
+                        änderung.LfdNummer = Einträge.Count;
+                        änderung.ZeitEintrag = TaktischeZeit.GetTaktischeZeit();
                         // The amendment keeps the sender, user, type, recipient and measure of the
                         // original entry.
-                        tmpEtb.Melder = tmp.Melder;
-                        tmpEtb.Benutzer = tmp.Benutzer;
-                        tmpEtb.Art = tmp.Art;
-                        tmpEtb.Empfänger = tmp.Empfänger;
-                        tmpEtb.Maßnahme = tmp.Maßnahme;
+                        änderung.Melder = eintrag.Melder;
+                        änderung.Benutzer = eintrag.Benutzer;
+                        änderung.Art = eintrag.Art;
+                        änderung.Empfänger = eintrag.Empfänger;
+                        änderung.Maßnahme = eintrag.Maßnahme;
 
-                        Einträge.Add(tmpEtb);
+                        Einträge.Add(änderung);
                         SaveETB();
                         OpenETB();
                     }
@@ -150,8 +150,8 @@ public partial class Main : Form
             // An empty number in the first cell means the row holds no operation.
             if (nr != "")
             {
-                Einsatz N = Einsätze.Find(x => x.Einsatznummer == nr);
-                if (N != null)
+                Einsatz einsatz = Einsätze.Find(x => x.Einsatznummer == nr);
+                if (einsatz != null)
                 {
                     EinsatzDetails frm = new EinsatzDetails();
                     foreach (Einsatzabschnitt item in EAs)
@@ -162,13 +162,12 @@ public partial class Main : Form
                     {
                         frm.Einheiten.Add(item);
                     }
-                    frm.Einsatz = N;
+                    frm.Einsatz = einsatz;
                     frm.edit = true;
 
                     frm.ShowDialog();
                     if (frm.set)
                     {
-                        N = frm.Einsatz;
                         SaveEinsätze();
                         OpenEinsätze();
                         // The send runs on its own thread so the form does not wait on the
@@ -275,16 +274,14 @@ public partial class Main : Form
     }
     private void button22_Click(object sender, EventArgs e)
     {
-        Font fnt;
-        PrintDialog prnPreview = new PrintDialog();
-        prnPreview.Document = printDocPatient;
-        prnPreview.UseEXDialog = true;
-        fnt = new Font("Arial", 8);
+        PrintDialog pd = new PrintDialog();
+        pd.Document = printDocPatient;
+        pd.UseEXDialog = true;
 
         DGVToPrint = tbl_transport;
         printDocPatient.DefaultPageSettings.Landscape = true;
 
-        if (DialogResult.OK == prnPreview.ShowDialog())
+        if (DialogResult.OK == pd.ShowDialog())
         {
             printDocPatient.DocumentName = "Transportübersicht ";
             printDocPatient.Print();

@@ -31,9 +31,9 @@ public partial class Main : Form
 			{
 				pD.EAS.Add(ea.Name);
 			}
-			foreach (Einheit item2 in Einheiten)
+			foreach (Einheit einheit in Einheiten)
 			{
-				pD.Einheiten.Add(item2.Name);
+				pD.Einheiten.Add(einheit.Name);
 			}
 			// Column 0 of the grid must hold the patient number. A null cell value throws here.
 			// The catch below turns that into a message box and nothing is changed.
@@ -54,8 +54,8 @@ public partial class Main : Form
 					// in the bed overview. Otherwise it is cleared to "" before the dialog opens.
 					// With no matching bed, Platz is already "" when the comparisons run, so no
 					// "Platz" history line is written for that reset.
-					Bett bbb = Bettenübersicht.Betten.Find((Bett x) => x.Name== bett);
-					if (bbb != null)
+					Bett vorhandenesBett = Bettenübersicht.Betten.Find((Bett x) => x.Name== bett);
+					if (vorhandenesBett != null)
 					{
 						pD.patient.Platz = p.Platz;
 					}

@@ -246,14 +246,14 @@ namespace eFÜ_Modern
         {
             // The unit is looked up by the text of the first selected item. This assumes an item
             // is selected when ItemActivate fires.
-            Einheit e1 = Einheiten.Find(x => x.Name == (sender as ListView).SelectedItems[0].Text);
-            if (e1 != null)
+            Einheit einheit = Einheiten.Find(x => x.Name == (sender as ListView).SelectedItems[0].Text);
+            if (einheit != null)
             {
-                StatusÄndern ä = new StatusÄndern();
-                ä.Location = MousePosition;
-                ä.ShowDialog();
-                e1.Status = ä.status;
-                e1.StatusZeit = DateTime.Now;
+                StatusÄndern statusÄndern = new StatusÄndern();
+                statusÄndern.Location = MousePosition;
+                statusÄndern.ShowDialog();
+                einheit.Status = statusÄndern.status;
+                einheit.StatusZeit = DateTime.Now;
                 SaveEinheiten();
                 LoadStatusOhneDivera();
             }
@@ -273,17 +273,16 @@ namespace eFÜ_Modern
         /// </summary>
         private void A_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Form f = (Form)sender;
-            tabControl1 = ((NewWindows)f).tc;
+            tabControl1 = ((NewWindows)sender).tc;
         }
 
         private void btn_etb_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = tabControl1.TabPages["tabPage10"];
-            ShowScrollBar(lv_statusübersicht_rtw.Handle, 1, (int)3);
-            ShowScrollBar(lv_statusübersicht_ktw.Handle, 1, (int)0);
-            ShowScrollBar(lv_statusübersicht_nef.Handle, 1, (int)0);
-            ShowScrollBar(lv_statusübersicht_sonstiges.Handle, 1, (int)0);
+            ShowScrollBar(lv_statusübersicht_rtw.Handle, 1, 3);
+            ShowScrollBar(lv_statusübersicht_ktw.Handle, 1, 0);
+            ShowScrollBar(lv_statusübersicht_nef.Handle, 1, 0);
+            ShowScrollBar(lv_statusübersicht_sonstiges.Handle, 1, 0);
             p_select.Visible = true;
             this.AcceptButton = btn_etb_add;
             p_select.Location = new Point((sender as Control).Location.X, 0);
@@ -369,8 +368,6 @@ namespace eFÜ_Modern
             pd.Document = printDocETB;
             pd.UseEXDialog = true;
 
-            Font DGVfont = new Font("Arial", 8);
-
             printDocETB.DefaultPageSettings.Landscape = true;
             // The log is printed oldest first. Print() runs the whole print job before returning,
             // so the descending order for display is restored only afterwards, whether or not the
@@ -430,8 +427,6 @@ namespace eFÜ_Modern
             PrintDialog pd = new PrintDialog();
             pd.Document = printDocPatient;
             pd.UseEXDialog = true;
-
-            Font DGVfont = new Font("Arial", 8);
 
             DGVToPrint = tbl_patienten;
 
@@ -575,9 +570,9 @@ namespace eFÜ_Modern
 
                         foreach (DataGridViewColumn GridCol in DGVToPrint.Columns)
                         {
-                            e.Graphics.FillRectangle(Brushes.White, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
-                            e.Graphics.DrawRectangle(Pens.Black, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
-                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? DGVToPrint.Font, Brushes.Black, new RectangleF((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe), string_format);
+                            e.Graphics.FillRectangle(Brushes.White, new Rectangle(Spalten_verbleibend[i], Y, Spalten_breite[i], Header_Höhe));
+                            e.Graphics.DrawRectangle(Pens.Black, new Rectangle(Spalten_verbleibend[i], Y, Spalten_breite[i], Header_Höhe));
+                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? DGVToPrint.Font, Brushes.Black, new RectangleF(Spalten_verbleibend[i], Y, Spalten_breite[i], Header_Höhe), string_format);
                             i++;
                         }
 
@@ -590,10 +585,10 @@ namespace eFÜ_Modern
                         // Empty cells get only their border.
                         if (Cel.Value != null)
                         {
-                            e.Graphics.DrawString(Cel.Value.ToString(), Cel.InheritedStyle.Font, Brushes.Black, new RectangleF(3 + (int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Zellen_Höhe), string_format);
+                            e.Graphics.DrawString(Cel.Value.ToString(), Cel.InheritedStyle.Font, Brushes.Black, new RectangleF(3 + Spalten_verbleibend[i], Y, Spalten_breite[i], Zellen_Höhe), string_format);
                         }
 
-                        e.Graphics.DrawRectangle(Pens.Black, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Zellen_Höhe));
+                        e.Graphics.DrawRectangle(Pens.Black, new Rectangle(Spalten_verbleibend[i], Y, Spalten_breite[i], Zellen_Höhe));
 
                         i++;
                     }
@@ -623,7 +618,7 @@ namespace eFÜ_Modern
         /// printout. It uses +5 and -2 instead of +20 and +1 for widths and header height, and adds
         /// an extra footer line.
         /// </summary>
-        private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        private void printDocETB_PrintPage(object sender, PrintPageEventArgs e)
         {
             try
             {
@@ -677,10 +672,6 @@ namespace eFÜ_Modern
 
                     if (neue_seite)
                     {
-                        // Reads column 4 (Art) of the first row, which is empty when the entry
-                        // has no Art. This code runs only inside the row loop, so at least one
-                        // row exists when it does.
-                        var Einsatznummer = tbl_etb.Rows[0].Cells[4].Value?.ToString();
                         string druckText =  "Einsatztagebuch " + "Seite: " + seite.ToString() + "\t " ;
                         e.Graphics.DrawString(druckText, new Font(tbl_etb.Font, FontStyle.Bold), Brushes.Black, e.MarginBounds.Left - 60, e.MarginBounds.Top - 60 - e.Graphics.MeasureString("Test1", new Font(tbl_etb.Font, FontStyle.Bold), e.MarginBounds.Width).Height - 18);
                         // The print date uses the current culture's full date and time format.
@@ -691,9 +682,9 @@ namespace eFÜ_Modern
 
                         foreach (DataGridViewColumn GridCol in tbl_etb.Columns)
                         {
-                            e.Graphics.FillRectangle(Brushes.White, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
-                            e.Graphics.DrawRectangle(Pens.Black, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe));
-                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? tbl_etb.DefaultCellStyle.Font, Brushes.Black, new RectangleF((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Header_Höhe), string_format);
+                            e.Graphics.FillRectangle(Brushes.White, new Rectangle(Spalten_verbleibend[i], Y, Spalten_breite[i], Header_Höhe));
+                            e.Graphics.DrawRectangle(Pens.Black, new Rectangle(Spalten_verbleibend[i], Y, Spalten_breite[i], Header_Höhe));
+                            e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? tbl_etb.DefaultCellStyle.Font, Brushes.Black, new RectangleF(Spalten_verbleibend[i], Y, Spalten_breite[i], Header_Höhe), string_format);
                             i++;
                         }
 
@@ -705,10 +696,10 @@ namespace eFÜ_Modern
                     {
                         if (Cel.Value != null)
                         {
-                            e.Graphics.DrawString(Cel.Value.ToString(), Cel.InheritedStyle.Font, Brushes.Black, new RectangleF(3 + (int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Zellen_Höhe), string_format);
+                            e.Graphics.DrawString(Cel.Value.ToString(), Cel.InheritedStyle.Font, Brushes.Black, new RectangleF(3 + Spalten_verbleibend[i], Y, Spalten_breite[i], Zellen_Höhe), string_format);
                         }
 
-                        e.Graphics.DrawRectangle(Pens.Black, new Rectangle((int)Spalten_verbleibend[i], Y, (int)Spalten_breite[i], Zellen_Höhe));
+                        e.Graphics.DrawRectangle(Pens.Black, new Rectangle(Spalten_verbleibend[i], Y, Spalten_breite[i], Zellen_Höhe));
 
                         i++;
                     }
@@ -760,8 +751,7 @@ namespace eFÜ_Modern
                     if (item != null)
                     {
 
-                        string data = item.Text;
-                        var dropEffect = tbl_betten.DoDragDrop(data, DragDropEffects.Copy);
+                        tbl_betten.DoDragDrop(item.Text, DragDropEffects.Copy);
                     }
                 }
             }
@@ -788,21 +778,21 @@ namespace eFÜ_Modern
                 if (destinationNode != null)
                 {
 
-                    Einsatzabschnitt ei = EAs.Find(X => X.Name == destinationNode.Text);
+                    Einsatzabschnitt ea = EAs.Find(X => X.Name == destinationNode.Text);
 
-                    if (ei == null)
+                    if (ea == null)
                     {
                         return;
                     }
-                    Einheit e1 = Einheiten.Find(X => X.Name == data[0]);
+                    Einheit einheit = Einheiten.Find(X => X.Name == data[0]);
 
-                    if (e1 == null)
+                    if (einheit == null)
                     {
                         return;
                     }
                     // The section is stored by name. The tree is refreshed before the units are
                     // saved.
-                    e1.Einsatzabschnitt = ei.Name;
+                    einheit.Einsatzabschnitt = ea.Name;
                     RefreshEA();
                     SaveEinheiten();
 

@@ -278,13 +278,9 @@ namespace eFÜ_Modern
                         // Liegezeit
 
                         string Liegezeit = "";
-                        // An Eingang that cannot be parsed throws into the outer catch. That ends
-                        // the whole loop, so later patients are not listed at all.
-                        DateTime DT_Eingang = Convert.ToDateTime(pat.Eingang);
-                        DateTime DT_Now = DateTime.Now;
                         // Only the Hours and Minutes parts are shown, and they are not padded. A
                         // stay of 26 h 5 min shows as "2:5", because whole days are dropped.
-                        TimeSpan LiegeSpan = DT_Now - DT_Eingang;
+                        TimeSpan LiegeSpan = DateTime.Now - pat.Eingang;
                         switch (pat.Triage)
                         {
                             case "T1 (rot)":
@@ -321,7 +317,6 @@ namespace eFÜ_Modern
 
                         //TransportPFlichtig
                         string TP = "";
-                        // A null Transportpflichtig also shows "nein".
                         if (pat.Transportpflichtig == true)
                         {
                             TP = "ja";
