@@ -160,7 +160,7 @@ public class EtbTests
         using (Main main = StarteEtb())
         {
             Eintragen(main, marke, "zweite Meldung");
-            Hilfen.BeiDialog<Form>(f => ((Button)f.AcceptButton).PerformClick(), f => f.GetType().Name == "DialogForm");
+            Hilfen.BeiDialog<Form>(f => f.AcceptButton.PerformClick(), f => f.GetType().Name == "DialogForm");
             Hilfen.Klicke(main, "btn_etb_drucken");
             // The log is printed oldest first and shown newest first again afterwards.
             Assert.Equal("1:zweite Meldung", Zeilen(main)[0]);

@@ -20,7 +20,7 @@ public class StatusTests
 
     static Einheit Einheit(string name, string typ, string status, string diveraID = "") => new Einheit { Name = name, Typ = typ, Status = status, DiveraID = diveraID };
 
-    /// <summary>The four units of the README's start; RTW 1 and KTW 1 are known to the stand-in.</summary>
+    /// <summary>Four units; RTW 1 and KTW 1 are known to the stand-in (stubs/divera/fahrzeuge.json).</summary>
     static void VierEinheiten() => SchreibeEinheiten(Einheit("RTW 1", "RTW", "1", "1001"), Einheit("KTW 1", "KTW", "4", "1002"), Einheit("NEF 2", "NEF", "6"), Einheit("ELW 2", "ELW", "7"));
 
     /// <summary>Starts the main window and opens the status tab, which loads the lists.</summary>

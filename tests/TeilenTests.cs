@@ -6,7 +6,7 @@ using System.Threading;
 
 /// <summary>
 /// Sharing over the sync server: the program's Client and send threads against the stand-in
-/// (stubs/SyncServer) started on port 8888 by each test and stopped at its end. Other runs may send
+/// (stubs/SyncServer) started on port 8888 by a test that uses it and stopped at its end. Other runs may send
 /// there meanwhile, so the numbers are the tests' own and the checks look only for them.
 /// </summary>
 public class TeilenTests
