@@ -333,8 +333,8 @@ namespace eFÜ_Modern
                 // UI.
                 SaveETB();
                 OpenETB();
-                Thread zweitesEtbSenden = new Thread(SendETBThread);
-                zweitesEtbSenden.Start();
+                Thread etbSenden = new Thread(SendETBThread);
+                etbSenden.Start();
             }
         }
 
